@@ -1,0 +1,17 @@
+using System.Diagnostics.CodeAnalysis;
+using System.ComponentModel.Composition.Primitives;
+
+using Microsoft.Internal;
+using Microsoft.Internal.Collections;
+
+
+public static class EntryPoint
+{
+    /// <summary>
+    /// Gives the root stub identifier as a string.
+    /// </summary>
+    public static string GetRootStub()
+    {
+        return "0";
+    }
+}
