@@ -1,10 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using System.ComponentModel.Composition.Primitives;
-
-using Microsoft.Internal;
-using Microsoft.Internal.Collections;
-
-
 public static class EntryPoint
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition.Primitives;
 using System.Collections.Generic;
-using Microsoft.Internal;
 
 /// <summary>
 /// Precomputed import definitions for composable parts, so the container can wire each part without

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Primitives;
-using System.ComponentModel.Composition.Hosting;
 
 /// <summary>
 /// Each method in this class builds one part definition from three pieces: the part type entry, an
